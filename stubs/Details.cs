@@ -127,6 +127,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             details.Implementation.Owner = entity;
             details.Implementation.Service = entity.entitySet?.Details.DataService;
             entity.Details = details;
+            entity.entitySet?.Add(entity);
         }
 
         public static T GetValue<T>(TEntity entity, EntityStorageProperty<TEntity, TDetails, T>.Entry entry)

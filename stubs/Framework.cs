@@ -82,10 +82,15 @@ namespace Microsoft.LightSwitch.Framework
                 RuntimeHelpers.RunClassConstructor(typeof(T).BaseType.GetGenericArguments()[1].TypeHandle);
             }
             T entity = CreateNew(this);
-            EntityImplementation.Of(entity).Values["Id"] = entities.Select(e => (int)EntityImplementation.Of(e).Values["Id"]).DefaultIfEmpty().Max() + 1;
-            entities.Add(entity);
             Created(entity);
             return entity;
+        }
+
+        /// <summary>Gives the entity the set's next Id and adds it; its set constructor calls this.</summary>
+        internal void Add(T entity)
+        {
+            EntityImplementation.Of(entity).Values["Id"] = entities.Select(e => (int)EntityImplementation.Of(e).Values["Id"]).DefaultIfEmpty().Max() + 1;
+            entities.Add(entity);
         }
 
         public IEnumerator<T> GetEnumerator()

@@ -33,13 +33,14 @@ namespace LightSwitchApplication.Tests
             ApplicationData data = NewData();
             ScheduleViewResource first = data.ScheduleViewResources.AddNew();
             ScheduleViewResource second = data.ScheduleViewResources.AddNew();
+            ScheduleViewResource made = new ScheduleViewResource(data.ScheduleViewResources);
             ScheduleViewAppt appointment = data.ScheduleViewAppts.AddNew();
             ApptToResource link = data.ApptToResources.AddNew();
 
-            Assert.Equal(new[] { 1, 2 }, new[] { first.Id, second.Id });
+            Assert.Equal(new[] { 1, 2, 3 }, new[] { first.Id, second.Id, made.Id });
             Assert.Equal(1, appointment.Id);
             Assert.Equal(1, link.Id);
-            Assert.Equal(new[] { first, second }, data.ScheduleViewResources);
+            Assert.Equal(new[] { first, second, made }, data.ScheduleViewResources);
             Assert.Empty(NewData().ScheduleViewResources);
         }
 
